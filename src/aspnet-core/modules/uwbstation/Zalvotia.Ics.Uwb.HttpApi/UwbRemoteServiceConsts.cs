@@ -1,0 +1,6 @@
+namespace Zalvotia.Ics.Uwb;
+
+public class UwbRemoteServiceConsts
+{
+    public const string RemoteServiceName = "Uwb";
+}
