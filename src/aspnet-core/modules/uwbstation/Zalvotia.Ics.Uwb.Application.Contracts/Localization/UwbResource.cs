@@ -1,0 +1,5 @@
+namespace Zalvotia.Ics.Uwb.Localization;
+
+public class UwbResource
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.Uwb;
+
+public class UwbApplicationContractsModule : AbpModule
+{
+}
